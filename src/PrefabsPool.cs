@@ -1,0 +1,39 @@
+using NW.GameFacde;
+using UnityEngine;
+
+public class PrefabsPool : MonoBehaviour
+{
+    /// <summary>
+    /// 生成池子回调
+    /// </summary>
+    public NWAction<GameObject> UWASpwan;
+    public NWAction<GameObject> UWADespwan;
+    public NWAction<GameObject> InfoSpwan;
+    public NWAction<GameObject> InfoDespwan;
+
+    private void Start()
+    {
+        var obj1 = Resources.Load<GameObject>("Prefabs/c06");
+        var obj2 = Resources.Load<GameObject>("Prefabs/Info");
+        UWASpwan = new NWAction<GameObject>(OnUWASpwan);
+        Facde.M_ObjectPool.RegisterSpawnPool("uwa", obj1, UWASpwan, UWADespwan);
+        Facde.M_ObjectPool.RegisterSpawnPool("info", obj2, InfoSpwan, InfoDespwan);
+    }
+
+
+    public void OnUWASpwan(GameObject obj)
+    {
+        // A new material is created on every spawn, so each reused model taken from the pool gets
+        // its own instance.
+        Material mat = new Material(Shader.Find("Hidden/AlphaSelfIllum"));
+        Debug.Log(mat);
+        // Only a child "2" still showing Unity's default material is replaced; a material already
+        // assigned is kept.
+        if (obj.transform.Find("2").GetComponent<Renderer>().material.name == "Default-Material (Instance)")
+        {
+            obj.transform.Find("2").GetComponent<Renderer>().material = mat;
+        }
+        // Colour is reset on every spawn so a reused model does not keep its previous colour.
+        obj.GetComponent<UWAEntity>().CurrentColor = Color.black;
+    }
+}
