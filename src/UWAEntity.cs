@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class UWAEntity : MonoBehaviour
+{
+    public Color CurrentColor;
+}
