@@ -23,14 +23,14 @@ public class PrefabsPool : MonoBehaviour
 
     public void OnUWASpwan(GameObject obj)
     {
-        // A new material is created on every spawn, so each reused model taken from the pool gets
+        // A new material is created on a first spawn only, so each model taken from the pool gets
         // its own instance.
-        Material mat = new Material(Shader.Find("Hidden/AlphaSelfIllum"));
-        Debug.Log(mat);
         // Only a child "2" still showing Unity's default material is replaced; a material already
         // assigned is kept.
         if (obj.transform.Find("2").GetComponent<Renderer>().material.name == "Default-Material (Instance)")
         {
+            Material mat = new Material(Shader.Find("Hidden/AlphaSelfIllum"));
+            Debug.Log(mat);
             obj.transform.Find("2").GetComponent<Renderer>().material = mat;
         }
         // Colour is reset on every spawn so a reused model does not keep its previous colour.

@@ -1,6 +1,4 @@
 // Stands in for Unity; every prefab loads as one blank placeholder model.
-using System.Collections.Generic;
-using System.Linq;
 
 namespace UnityEngine;
 
@@ -19,7 +17,7 @@ public class Renderer : Object { public Material material = new(null) { name = "
 public class Shader : Object { public static Shader Find(string name) => new() { name = name }; }
 public class Material : Object { public Material(Shader shader) { } }
 public struct Color { public float r, g, b, a; public static Color black => new() { a = 1 }; }
-public static class Debug { public static void Log(object message) => System.Console.WriteLine(message); }
+public static class Debug { public static void Log(object message) => Console.WriteLine(message); }
 public static class Resources
 {
     public static T Load<T>(string path) where T : class => new GameObject
