@@ -16,7 +16,7 @@ public class GameObject : Object
 public class Renderer : Object { public Material material = new(null) { name = "Default-Material (Instance)" }; }
 public class Shader : Object { public static Shader Find(string name) => new() { name = name }; }
 public class Material : Object { public Material(Shader shader) { } }
-public struct Color { public float r, g, b, a; public static Color black => new() { a = 1 }; }
+public struct Color { public static Color black => new(); }
 public static class Debug { public static void Log(object message) => Console.WriteLine(message); }
 public static class Resources
 {
