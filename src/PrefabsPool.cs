@@ -15,7 +15,7 @@ public class PrefabsPool : MonoBehaviour
     {
         var obj1 = Resources.Load<GameObject>("Prefabs/c06");
         var obj2 = Resources.Load<GameObject>("Prefabs/Info");
-        UWASpwan = new NWAction<GameObject>(OnUWASpwan);
+        UWASpwan = OnUWASpwan;
         Facde.M_ObjectPool.RegisterSpawnPool("uwa", obj1, UWASpwan, UWADespwan);
         Facde.M_ObjectPool.RegisterSpawnPool("info", obj2, InfoSpwan, InfoDespwan);
     }
