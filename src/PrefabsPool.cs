@@ -13,11 +13,11 @@ public class PrefabsPool : MonoBehaviour
 
     private void Start()
     {
-        var obj1 = Resources.Load<GameObject>("Prefabs/c06");
-        var obj2 = Resources.Load<GameObject>("Prefabs/Info");
+        var uwaPrefab = Resources.Load<GameObject>("Prefabs/c06");
+        var infoPrefab = Resources.Load<GameObject>("Prefabs/Info");
         UWASpwan = OnUWASpwan;
-        Facde.M_ObjectPool.RegisterSpawnPool("uwa", obj1, UWASpwan, UWADespwan);
-        Facde.M_ObjectPool.RegisterSpawnPool("info", obj2, InfoSpwan, InfoDespwan);
+        Facde.M_ObjectPool.RegisterSpawnPool("uwa", uwaPrefab, UWASpwan, UWADespwan);
+        Facde.M_ObjectPool.RegisterSpawnPool("info", infoPrefab, InfoSpwan, InfoDespwan);
     }
 
 
