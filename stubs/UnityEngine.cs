@@ -14,7 +14,7 @@ public class GameObject : Object
     public static GameObject Instantiate(GameObject prefab) => Resources.Load<GameObject>(prefab.name);
 }
 public class Renderer : Object { public Material material = new(null) { name = "Default-Material (Instance)" }; }
-public class Shader : Object { public static Shader Find(string name) => new() { name = name }; }
+public class Shader : Object { public static Shader Find(string name) => new(); }
 public class Material : Object { public Material(Shader shader) { } }
 public struct Color { public static Color black => new(); }
 public static class Debug { public static void Log(object message) => Console.WriteLine(message); }
